@@ -1,0 +1,37 @@
+namespace TextFx
+{
+	public enum ACTION_TYPE 
+	{
+		ANIM_SEQUENCE,
+		BREAK
+	}
+
+	public enum ANIMATION_DATA_TYPE
+	{
+		NONE,
+		ALL,
+		TEXT_CHANGED,
+		ANIMATE_ON,	
+		/// <summary>
+		/// This member shares its name with the ACTION_TYPE enum; qualify it as
+		/// ANIMATION_DATA_TYPE.ACTION_TYPE.
+		/// </summary>
+		ACTION_TYPE,
+		LETTER_ANCHOR,
+		EASE_TYPE,
+		COLOUR,
+		POSITION,
+		LOCAL_ROTATION,
+		GLOBAL_ROTATION,		
+		LOCAL_SCALE,
+		GLOBAL_SCALE,		
+		FORCE_SAME_START,
+		WHITE_SPACES_DELAYS,
+		DELAY,
+		DURATION,
+		AUDIO_EFFECTS,
+		PARTICLE_EFFECTS,
+		DELAY_EASED_RANDOM_SWITCH,
+		NUM_LOOP_ITERATIONS
+	}
+}
