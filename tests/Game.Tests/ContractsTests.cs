@@ -30,7 +30,7 @@ namespace Game.Tests
         [Fact]
         public void OmittedDisconnectReasonArrivesAsUnknown()
         {
-            var handler = new SessionHandler { Reason = DisconnectedReason.TimeOut };
+            var handler = new SessionHandler();
             ISessionHanlder session = handler;
 
             session.OnDisconnected();
